@@ -51,9 +51,10 @@ namespace Zendeza.SX1272.CalculatorMath
         {
             get
             {
-                double sleepTime = DutyCyclePeriod * 3600 - TransmitTime - ReceiveTime;
-                return TransmitTime * Calculator.TransmistModeConsumption
-                    + ReceiveTime * Calculator.ReceiveModeConsumption
+                double transmitTime = TransmitTime, receiveTime = ReceiveTime;
+                double sleepTime = DutyCyclePeriod * 3600 - transmitTime - receiveTime;
+                return transmitTime * Calculator.TransmistModeConsumption
+                    + receiveTime * Calculator.ReceiveModeConsumption
                     + sleepTime * Calculator.SleepModeConsumption;
             }
         }
