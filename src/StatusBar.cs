@@ -34,7 +34,7 @@ namespace Zendeza.SX1272.CalculatorUI {
             }
             // Displayed preamble is the stored length plus 4.25 symbols, so a stored 8 shows as
             // "Preamble = 12.25 syms".
-            preambleLabelToolBar.Text = string.Format("Preamble = {0} syms", this.calculator.PreambleLength + 4.25);
+            preambleLabelToolBar.Text = string.Format("Preamble = {0} syms, ", this.calculator.PreambleLength + 4.25);
             payloadLabelToolBar.Text = string.Format("Payload = {0} bytes, ", this.calculator.PayloadLength);
             transmitPowerLabelToolBar.Text = string.Format("Transmit Power = {0} dBm ", this.calculator.TxPower);
         }

@@ -11,7 +11,7 @@ namespace Zendeza.SX1272.CalculatorUI.Tests
         {
             var tabs = Find<TabControl>("tabCalculatorControl").TabPages.Cast<TabPage>().Select(t => t.Text);
             Assert.Equal(new[] { "Calculator", "Energy Profile" }, tabs);
-            Assert.Equal("SF = 12, BW = 500 kHz, CR = 4/5, Header Disabled, Preamble = 10.25 symsPayload = 8 bytes, Transmit Power = 17 dBm ", StatusBarText);
+            Assert.Equal("SF = 12, BW = 500 kHz, CR = 4/5, Header Disabled, Preamble = 10.25 syms, Payload = 8 bytes, Transmit Power = 17 dBm ", StatusBarText);
             Assert.Equal("190.46", Text("timeOnAirOutput"));
             Assert.Equal("1272, 1276, 1279", Text("compatibleProductOutput"));
             Assert.Equal("11.31", Text("averageCurrentOutput"));
@@ -30,7 +30,7 @@ namespace Zendeza.SX1272.CalculatorUI.Tests
             Assert.Equal("1.02", Text("symbolTimeOutput"));
             Assert.Equal("10.50", Text("preambleDurationOutput"));
             Assert.Equal("3417.97", Text("effectiveDataRateOutput"));
-            Assert.Equal("SF = 7, BW = 125 kHz, CR = 4/8, Header Enabled, Preamble = 10.25 symsPayload = 20 bytes, Transmit Power = 17 dBm ", StatusBarText);
+            Assert.Equal("SF = 7, BW = 125 kHz, CR = 4/8, Header Enabled, Preamble = 10.25 syms, Payload = 20 bytes, Transmit Power = 17 dBm ", StatusBarText);
         }
 
         [Fact]
