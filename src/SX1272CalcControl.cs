@@ -145,7 +145,7 @@ namespace Zendeza.SX1272.CalculatorUI
                     calculator.CodingRate = (double)1;  //Actually (4/5)
                     break;
                 default:
-                    MessageBox.Show("Programmed bandwidth invalid");
+                    MessageBox.Show("Programmed coding rate invalid");
                     break;
             }
 
