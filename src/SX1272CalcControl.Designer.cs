@@ -1015,7 +1015,7 @@ namespace Zendeza.SX1272.CalculatorUI
         private System.Windows.Forms.Label label31;
         private System.Windows.Forms.TextBox txCurrentOutput;
 
-        private System.Drawing.Bitmap sharedRfoiPicture = GuiImages.shared;
+        private System.Drawing.Bitmap sharedRfioPicture = GuiImages.shared;
         private System.Drawing.Bitmap individualRfioPicture = GuiImages.individual;
         private System.Drawing.Bitmap explicitPicture = GuiImages.explicitHeader;
         private System.Drawing.Bitmap implicitPicture = GuiImages.implicitHeader;

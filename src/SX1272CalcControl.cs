@@ -294,7 +294,7 @@ namespace Zendeza.SX1272.CalculatorUI
             if (sharedRfioInput.Checked)
             {
                 calculator.RfioIsShared = true;
-                schematicPictureBox.Image = (Image)sharedRfoiPicture;
+                schematicPictureBox.Image = (Image)sharedRfioPicture;
 
                 //+14dBm is the maximun output power when shared RFIO/RFO
                 txPowerInput.Maximum = 14;
