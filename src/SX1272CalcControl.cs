@@ -252,7 +252,7 @@ namespace Zendeza.SX1272.CalculatorUI
             ppmOffsetOutput.Text = calculator.PpmOffset.ToString("#.#");
             timeOnAirOutput.Text = timeOnAir.ToString("#.##");
             effectiveDataRateOutput.Text = calculator.RawDataRate.ToString("#.##");
-            txCurrentOutput.Text = (calculator.TransmistModeConsumption * 1000).ToString("#.##");
+            txCurrentOutput.Text = (calculator.TransmitModeConsumption * 1000).ToString("#.##");
             rxCurrentOutput.Text = (calculator.ReceiveModeConsumption * 1000).ToString("#.##");
             // Scaled by 1e9 to match the nA unit label beside this box.
             sleepCurrentOutput.Text = (calculator.SleepModeConsumption * 1000000000).ToString("#.##");

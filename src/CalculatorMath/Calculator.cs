@@ -97,7 +97,7 @@ namespace Zendeza.SX1272.CalculatorMath
         /// use: RFO 18 mA at +7 dBm and 28 mA at +13 dBm, PA_BOOST 90 mA at +17 dBm and 125 mA at
         /// +20 dBm.
         /// </summary>
-        public double TransmistModeConsumption
+        public double TransmitModeConsumption
         {
             get
             {

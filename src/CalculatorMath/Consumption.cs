@@ -53,7 +53,7 @@ namespace Zendeza.SX1272.CalculatorMath
             {
                 double transmitTime = TransmitTime, receiveTime = ReceiveTime;
                 double sleepTime = DutyCyclePeriod * 3600 - transmitTime - receiveTime;
-                return transmitTime * Calculator.TransmistModeConsumption
+                return transmitTime * Calculator.TransmitModeConsumption
                     + receiveTime * Calculator.ReceiveModeConsumption
                     + sleepTime * Calculator.SleepModeConsumption;
             }
