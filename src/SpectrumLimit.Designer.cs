@@ -28,27 +28,27 @@ namespace Zendeza.SX1272.CalculatorUI
         /// </summary>
         private void InitializeComponent()
         {
-            this.spectrumGraphOuput = new ZedGraph.ZedGraphControl();
+            this.spectrumGraphOutput = new ZedGraph.ZedGraphControl();
             this.graphRefresh = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // spectrumGraphOuput
+            // spectrumGraphOutput
             // 
-            this.spectrumGraphOuput.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.spectrumGraphOutput.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.spectrumGraphOuput.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.spectrumGraphOuput.Location = new System.Drawing.Point(0, 0);
-            this.spectrumGraphOuput.Name = "spectrumGraphOuput";
-            this.spectrumGraphOuput.ScrollGrace = 0;
-            this.spectrumGraphOuput.ScrollMaxX = 0;
-            this.spectrumGraphOuput.ScrollMaxY = 0;
-            this.spectrumGraphOuput.ScrollMaxY2 = 0;
-            this.spectrumGraphOuput.ScrollMinX = 0;
-            this.spectrumGraphOuput.ScrollMinY = 0;
-            this.spectrumGraphOuput.ScrollMinY2 = 0;
-            this.spectrumGraphOuput.Size = new System.Drawing.Size(651, 365);
-            this.spectrumGraphOuput.TabIndex = 0;
+            this.spectrumGraphOutput.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.spectrumGraphOutput.Location = new System.Drawing.Point(0, 0);
+            this.spectrumGraphOutput.Name = "spectrumGraphOutput";
+            this.spectrumGraphOutput.ScrollGrace = 0;
+            this.spectrumGraphOutput.ScrollMaxX = 0;
+            this.spectrumGraphOutput.ScrollMaxY = 0;
+            this.spectrumGraphOutput.ScrollMaxY2 = 0;
+            this.spectrumGraphOutput.ScrollMinX = 0;
+            this.spectrumGraphOutput.ScrollMinY = 0;
+            this.spectrumGraphOutput.ScrollMinY2 = 0;
+            this.spectrumGraphOutput.Size = new System.Drawing.Size(651, 365);
+            this.spectrumGraphOutput.TabIndex = 0;
             // 
             // graphRefresh
             // 
@@ -66,7 +66,7 @@ namespace Zendeza.SX1272.CalculatorUI
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.graphRefresh);
-            this.Controls.Add(this.spectrumGraphOuput);
+            this.Controls.Add(this.spectrumGraphOutput);
             this.Name = "SpectrumLimit";
             this.Size = new System.Drawing.Size(654, 397);
             this.ResumeLayout(false);
@@ -74,7 +74,7 @@ namespace Zendeza.SX1272.CalculatorUI
 
         #endregion
 
-        private ZedGraph.ZedGraphControl spectrumGraphOuput;
+        private ZedGraph.ZedGraphControl spectrumGraphOutput;
         private System.Windows.Forms.Button graphRefresh;
     }
 }

@@ -46,9 +46,9 @@ namespace Zendeza.SX1272.CalculatorUI
             
              // Clear first: every refresh adds three new curves, so without this the legend and
              // plot would gather duplicates on each redraw.
-             spectrumGraphOuput.GraphPane.CurveList.Clear();
+             spectrumGraphOutput.GraphPane.CurveList.Clear();
 
-            GraphPane PowerGraph = spectrumGraphOuput.GraphPane;
+            GraphPane PowerGraph = spectrumGraphOutput.GraphPane;
             PointPairList List1 = new PointPairList(liveData.FrequencyData, liveData.AmplitudeData);
             PointPairList List2 = new PointPairList(liveData1.FrequencyData, liveData1.AmplitudeData);
             PointPairList List3 = new PointPairList(liveData2.FrequencyData, liveData2.AmplitudeData);
@@ -70,9 +70,9 @@ namespace Zendeza.SX1272.CalculatorUI
             PowerGraph.Title.Text = "ETSI Compliance Data";
           
             // Rescales the axes to the new data; without it the previous range stays in place.
-            spectrumGraphOuput.AxisChange();
-            spectrumGraphOuput.Invalidate();
-            spectrumGraphOuput.Refresh();
+            spectrumGraphOutput.AxisChange();
+            spectrumGraphOutput.Invalidate();
+            spectrumGraphOutput.Refresh();
 
 
         }

@@ -27,7 +27,7 @@ namespace Zendeza.SX1272.CalculatorUI.Tests
                     spectrum.SpectrumUpdate();
                     spectrum.SpectrumUpdate();
 
-                    var curves = ((ZedGraphControl)spectrum.Controls.Find("spectrumGraphOuput", true).Single()).GraphPane.CurveList;
+                    var curves = ((ZedGraphControl)spectrum.Controls.Find("spectrumGraphOutput", true).Single()).GraphPane.CurveList;
                     Assert.Equal(new[] { "100 kHz RBW", "10 kHz RBW", "1 kHz RBW" }, curves.Select(c => c.Label.Text));
                     Assert.Equal(new[] { 2, 1, 3 }, curves.Select(c => c.Points.Count));
                     Assert.Equal(868.1e6, curves[0].Points[1].X);
