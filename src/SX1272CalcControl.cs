@@ -19,15 +19,15 @@ namespace Zendeza.SX1272.CalculatorUI
 
             //Apply defaults
             rfFrequencyInput.Value = (decimal)865e6;
-            txPowerInput.Value = (decimal)17;
+            txPowerInput.Value = 17;
             codingRateInput.SelectedIndex = 3;
-            payloadLengthInput.Value = (decimal)8;
-            preambleLengthInput.Value = (decimal)6;
+            payloadLengthInput.Value = 8;
+            preambleLengthInput.Value = 6;
             spreadingFactorInput.SelectedIndex = 0;
             bandwidthInput.SelectedIndex = 0;
 
             //Set initial diagram diagram
-            schematicPictureBox.Image = (Image)individualRfioPicture;
+            schematicPictureBox.Image = individualRfioPicture;
 
             // Not every default assignment reaches the CRC or header handlers, so the packet
             // diagram is drawn explicitly here.
@@ -42,34 +42,34 @@ namespace Zendeza.SX1272.CalculatorUI
             switch (spreadingFactorInput.SelectedItem.ToString())
             {
                 case "12":
-                    calculator.SpreadingFactor = (double)12;
+                    calculator.SpreadingFactor = 12;
                     explicitHeaderInput.Enabled = true;
                     break;
                 case "11":
-                    calculator.SpreadingFactor = (double)11;
+                    calculator.SpreadingFactor = 11;
                     explicitHeaderInput.Enabled = true;
                     break;
                 case "10":
-                    calculator.SpreadingFactor = (double)10;
+                    calculator.SpreadingFactor = 10;
                     explicitHeaderInput.Enabled = true;
                     break;
                 case "9":
-                    calculator.SpreadingFactor = (double)9;
+                    calculator.SpreadingFactor = 9;
                     explicitHeaderInput.Enabled = true;
                     break;
                 case "8":
-                    calculator.SpreadingFactor = (double)8;
+                    calculator.SpreadingFactor = 8;
                     explicitHeaderInput.Enabled = true;
                     break;
                 case "7":
-                    calculator.SpreadingFactor = (double)7;
+                    calculator.SpreadingFactor = 7;
                     explicitHeaderInput.Enabled = true;
                     break;
                 // SF6 allows only implicit header mode, so the box is cleared before it is
                 // disabled; clearing it raises its CheckedChanged handler, which updates the
                 // calculator and packet diagram.
                 case "6":
-                    calculator.SpreadingFactor = (double)6;
+                    calculator.SpreadingFactor = 6;
 
                     //explicit header mode must be implicit at SF6
                     explicitHeaderInput.Checked = false;
@@ -88,34 +88,34 @@ namespace Zendeza.SX1272.CalculatorUI
             switch (bandwidthInput.SelectedItem.ToString())
             {
                 case "500":
-                    calculator.Bandwidth = (double)500e3;
+                    calculator.Bandwidth = 500e3;
                     break;
                 case "250":
-                    calculator.Bandwidth = (double)250e3;
+                    calculator.Bandwidth = 250e3;
                     break;
                 case "125":
-                    calculator.Bandwidth = (double)125e3;
+                    calculator.Bandwidth = 125e3;
                     break;
                 case "62.5":
-                    calculator.Bandwidth = (double)62.5e3;
+                    calculator.Bandwidth = 62.5e3;
                     break;
                 case "41.7":
-                    calculator.Bandwidth = (double)41.7e3;
+                    calculator.Bandwidth = 41.7e3;
                     break;
                 case "31.25":
-                    calculator.Bandwidth = (double)31.25e3;
+                    calculator.Bandwidth = 31.25e3;
                     break;
                 case "20.8":
-                    calculator.Bandwidth = (double)20.8e3;
+                    calculator.Bandwidth = 20.8e3;
                     break;
                 case "15.6":
-                    calculator.Bandwidth = (double)15.6e3;
+                    calculator.Bandwidth = 15.6e3;
                     break;
                 case "10.4":
-                    calculator.Bandwidth = (double)10.4e3;
+                    calculator.Bandwidth = 10.4e3;
                     break;
                 case "7.8":
-                    calculator.Bandwidth = (double)7.8e3;
+                    calculator.Bandwidth = 7.8e3;
                     break;
                 default:
                     MessageBox.Show("Programmed bandwidth invalid");
@@ -133,16 +133,16 @@ namespace Zendeza.SX1272.CalculatorUI
                 case "4":
                     // The calculator takes the coding-rate index 1 to 4, not the ratio; the index
                     // n means 4/(n+4).
-                    calculator.CodingRate = (double)4;  //Actually (4/8)
+                    calculator.CodingRate = 4;  //Actually (4/8)
                     break;
                 case "3":
-                    calculator.CodingRate = (double)3;  //Actually (4/7)
+                    calculator.CodingRate = 3;  //Actually (4/7)
                     break;
                 case "2":
-                    calculator.CodingRate = (double)2;  //Actually (4/6)
+                    calculator.CodingRate = 2;  //Actually (4/6)
                     break;
                 case "1":
-                    calculator.CodingRate = (double)1;  //Actually (4/5)
+                    calculator.CodingRate = 1;  //Actually (4/5)
                     break;
                 default:
                     MessageBox.Show("Programmed coding rate invalid");
@@ -294,7 +294,7 @@ namespace Zendeza.SX1272.CalculatorUI
             if (sharedRfioInput.Checked)
             {
                 calculator.RfioIsShared = true;
-                schematicPictureBox.Image = (Image)sharedRfioPicture;
+                schematicPictureBox.Image = sharedRfioPicture;
 
                 //+14dBm is the maximun output power when shared RFIO/RFO
                 txPowerInput.Maximum = 14;
@@ -302,7 +302,7 @@ namespace Zendeza.SX1272.CalculatorUI
             else
             {
                 calculator.RfioIsShared = false;
-                schematicPictureBox.Image = (Image)individualRfioPicture;
+                schematicPictureBox.Image = individualRfioPicture;
                 txPowerInput.Maximum = 20;
             }
 
@@ -352,22 +352,22 @@ namespace Zendeza.SX1272.CalculatorUI
             {
                 if (calculator.ExplicitHeaderModeOn)
                 {
-                    packetPictureBox.Image = (Image)explicitPicture;
+                    packetPictureBox.Image = explicitPicture;
                 }
                 else
                 {
-                    packetPictureBox.Image = (Image)implicitPicture;
+                    packetPictureBox.Image = implicitPicture;
                 }
             }
             else
             {
                 if (calculator.ExplicitHeaderModeOn)
                 {
-                    packetPictureBox.Image = (Image)explicitPictureNoCrc;
+                    packetPictureBox.Image = explicitPictureNoCrc;
                 }
                 else
                 {
-                    packetPictureBox.Image = (Image)implicitPictureNoCrc;
+                    packetPictureBox.Image = implicitPictureNoCrc;
                 }
             }
             // Called after the image change so outputs stay current; handlers that call both do

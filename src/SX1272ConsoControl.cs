@@ -17,11 +17,11 @@ namespace Zendeza.SX1272.CalculatorUI
             InitializeComponent();
 
             //Apply defaults
-            batteryChargeInput.Value = (decimal)1000;
+            batteryChargeInput.Value = 1000;
             batteryVoltageInput.Value = (decimal)3.3;
-            dutyCyclePeriodInput.Value = (decimal)2;
-            interrogationsInput.Value = (decimal)4;
-            ackLengthInput.Value = (decimal)2;
+            dutyCyclePeriodInput.Value = 2;
+            interrogationsInput.Value = 4;
+            ackLengthInput.Value = 2;
             bidirectionalInput.Checked = true;
             periodicReceiverInput.Checked = true;
         }
