@@ -127,8 +127,7 @@ namespace Zendeza.SX1272.CalculatorUI
 
         private void codingRateInput_SelectedIndexChanged(object sender, EventArgs e)
         {
-            String codingrate = codingRateInput.SelectedItem.ToString();
-            switch (codingrate)
+            switch (codingRateInput.SelectedItem.ToString())
             {
                 case "4":
                     // The calculator takes the coding-rate index 1 to 4, not the ratio; the index

@@ -56,8 +56,8 @@ namespace Zendeza.SX1272.CalculatorUI
       
 
             LineItem PowerGraphLine = PowerGraph.AddCurve("100 kHz RBW", List1, Color.Blue, SymbolType.None);
-            LineItem PowerGraphLine1 = PowerGraph.AddCurve("10 kHz RBW", List2, Color.Red, SymbolType.None);
-            LineItem PowerGraphLine2 = PowerGraph.AddCurve("1 kHz RBW", List3, Color.Green, SymbolType.None);
+            PowerGraph.AddCurve("10 kHz RBW", List2, Color.Red, SymbolType.None);
+            PowerGraph.AddCurve("1 kHz RBW", List3, Color.Green, SymbolType.None);
 
 
 
